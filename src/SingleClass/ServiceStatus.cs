@@ -1,0 +1,10 @@
+namespace QUABEREL.SingleClass
+{
+  /// <summary>
+  /// Etat du service
+  /// </summary>
+  public enum ServiceStatus
+  {
+    Unknown,
+  }//fin enum ServiceStatus
+}
