@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using Microsoft.Win32;
+using QUABEREL.SingleClass;
+using Xunit;
+
+namespace QUABEREL.Tests
+{
+  /// <summary>
+  /// Functions on the Iphlpapi stand-in of stubs/, with the addresses of the loopback card written
+  /// into a Mono registry of the test run's own.
+  /// </summary>
+  public class FunctionsTests
+  {
+    static FunctionsTests()
+    {
+      Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "QUABEREL.Tests." + Guid.NewGuid().ToString("N")));
+    }
+
+    private static void WriteLoopbackKey(string name, object value, RegistryValueKind kind)
+    {
+      Registry.LocalMachine.DeleteSubKeyTree("SYSTEM\\CurrentControlSet\\Services\\Tcpip\\Parameters\\Interfaces\\lo", false);
+      using (RegistryKey key = Registry.LocalMachine.CreateSubKey("SYSTEM\\CurrentControlSet\\Services\\Tcpip\\Parameters\\Interfaces\\lo"))
+        key.SetValue(name, value, kind);
+    }
+
+    [Fact]
+    public void LoopbackCardGivesItsRegistryAddress()
+    {
+      WriteLoopbackKey("DhcpIPAddress", "127.0.0.1", RegistryValueKind.String);
+      Assert.Equal("lo (127.0.0.1)|", Functions.GetNetworkCardInfo());
+      Assert.Equal("127.0.0.1", Functions.GetIPAddressFromNetworkCard("lo"));
+      Assert.Equal("", Functions.GetIPAddressFromNetworkCard("no-such-card"));
+
+      WriteLoopbackKey("IPAddress", new[] { "127.0.0.2" }, RegistryValueKind.MultiString);
+      Assert.Equal("lo (127.0.0.2)|", Functions.GetNetworkCardInfo());
+      Assert.Equal("127.0.0.2", Functions.GetIPAddressFromNetworkCard("lo"));
+    }
+
+    [Fact]
+    public void CardWithoutDhcpAddressIsLeftOut()
+    {
+      WriteLoopbackKey("DhcpIPAddress", "0.0.0.0", RegistryValueKind.String);
+      Assert.Equal("", Functions.GetNetworkCardInfo());
+    }
+  }
+}
