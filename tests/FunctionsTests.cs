@@ -17,10 +17,12 @@ namespace QUABEREL.Tests
       Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "QUABEREL.Tests." + Guid.NewGuid().ToString("N")));
     }
 
+    private const string LoopbackKey = "SYSTEM\\CurrentControlSet\\Services\\Tcpip\\Parameters\\Interfaces\\lo";
+
     private static void WriteLoopbackKey(string name, object value, RegistryValueKind kind)
     {
-      Registry.LocalMachine.DeleteSubKeyTree("SYSTEM\\CurrentControlSet\\Services\\Tcpip\\Parameters\\Interfaces\\lo", false);
-      using (RegistryKey key = Registry.LocalMachine.CreateSubKey("SYSTEM\\CurrentControlSet\\Services\\Tcpip\\Parameters\\Interfaces\\lo"))
+      Registry.LocalMachine.DeleteSubKeyTree(LoopbackKey, false);
+      using (RegistryKey key = Registry.LocalMachine.CreateSubKey(LoopbackKey))
         key.SetValue(name, value, kind);
     }
 
