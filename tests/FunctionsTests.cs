@@ -34,9 +34,10 @@ namespace QUABEREL.Tests
       Assert.Equal("127.0.0.1", Functions.GetIPAddressFromNetworkCard("lo"));
       Assert.Equal("", Functions.GetIPAddressFromNetworkCard("no-such-card"));
 
-      WriteLoopbackKey("IPAddress", new[] { "127.0.0.2" }, RegistryValueKind.MultiString);
-      Assert.Equal("lo (127.0.0.2)|", Functions.GetNetworkCardInfo());
-      Assert.Equal("127.0.0.2", Functions.GetIPAddressFromNetworkCard("lo"));
+      WriteLoopbackKey("IPAddress", new[] { "192.0.2.10", "192.0.2.11" }, RegistryValueKind.MultiString);
+      Assert.Equal("lo (192.0.2.10)|lo (192.0.2.11)|", Functions.GetNetworkCardInfo());
+      Assert.Equal("192.0.2.10", Functions.GetIPAddressFromNetworkCard("lo"));
+      Assert.Equal("192.0.2.11", Functions.GetIPAddressFromNetworkCard("lo (192.0.2.11)"));
     }
 
     [Fact]

@@ -143,11 +143,11 @@ namespace QUABEREL.SingleClass
               // Static IPAddress is a REG_MULTI_SZ value, read as a string array with one entry
               // per configured address.
               string[]Stringip = (string[]) AdapterKey.GetValue("IPAddress", AdapterKey );
-              StrIP += LongName.ToString() + " (";
-
               for(int i=0; i< Stringip.Length;i++)
               {
-                StrIP += Stringip[i] + ")";
+                if(itOk)
+                  StrIP += "|";
+                StrIP += LongName.ToString() + " (" + Stringip[i] + ")";
                 nIP++;
                 itOk = true;
               }
