@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using QUABEREL.SingleClass;
 using Xunit;
@@ -45,6 +47,21 @@ namespace QUABEREL.Tests
     {
       WriteLoopbackKey("DhcpIPAddress", "0.0.0.0", RegistryValueKind.String);
       Assert.Equal("", Functions.GetNetworkCardInfo());
+
+      // An empty static list on lo leaves no part of an entry before the next card's.
+      string other = NetworkInterface.GetAllNetworkInterfaces().First(card => card.Name != "lo").Name;
+      string otherKey = LoopbackKey.Replace("\\lo", "\\" + other);
+      WriteLoopbackKey("IPAddress", new string[0], RegistryValueKind.MultiString);
+      using (RegistryKey key = Registry.LocalMachine.CreateSubKey(otherKey))
+        key.SetValue("DhcpIPAddress", "192.0.2.20");
+      try
+      {
+        Assert.Equal(other + " (192.0.2.20)|", Functions.GetNetworkCardInfo());
+      }
+      finally
+      {
+        Registry.LocalMachine.DeleteSubKeyTree(otherKey);
+      }
     }
   }
 }

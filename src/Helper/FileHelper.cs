@@ -22,8 +22,8 @@ namespace QUABEREL.Helper
       {
         try
         {
-          // Up to 10 attempts with a 100 ms pause after each failure, about one second in all. If
-          // every attempt fails, the method returns silently and the file stays.
+          // Up to 10 attempts with a 100 ms pause between them, about one second in all. If every
+          // attempt fails, the last failure is thrown and the file stays.
           int count = 10;
       		while (count > 0)
       		{
@@ -44,6 +44,8 @@ namespace QUABEREL.Helper
       			catch
       			{
       				count--;
+      				if (count == 0)
+      				  throw;
       				Thread.Sleep(100);
       			}//catch
       		}//fin while

@@ -82,11 +82,11 @@ namespace QUABEREL.SingleClass
 
 		public static string GetNetworkCardInfo()
 		{
+			// le pointeur pour l'appel
+			IntPtr PAdapters;
+			PAdapters = new IntPtr();
 			try
 			{
-				// le pointeur pour l'appel
-				IntPtr PAdapters;
-				PAdapters = new IntPtr();
 				// variables de travail
 				int nIP = 0;
 				// Start with a 100-byte buffer. If the call returns 111 (buffer overflow), buflen
@@ -121,7 +121,9 @@ namespace QUABEREL.SingleClass
 					// recup du nom convivial
 					string LongName = Marshal.PtrToStringAuto( pAdapterInfo.FriendlyName );
 					// recup infos 
-					RegistryKey AdapterKey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Services\\Tcpip\\Parameters\\Interfaces").OpenSubKey(Adapter);
+					RegistryKey InterfacesKey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Services\\Tcpip\\Parameters\\Interfaces");
+					RegistryKey AdapterKey = InterfacesKey.OpenSubKey(Adapter);
+					InterfacesKey.Close();
 					// A separator is appended only when this adapter produced an address, so
 					// adapters without an IP leave no empty entry.
 					itOk = false;
@@ -152,6 +154,7 @@ namespace QUABEREL.SingleClass
                 itOk = true;
               }
             }
+            AdapterKey.Close();
 					} // fin si
 				  // Move to the next adapter before adding the separator, so every adapter in the
 				  // list is visited.
@@ -171,6 +174,8 @@ namespace QUABEREL.SingleClass
 			catch ( System.Exception ex )
 			{
 				System.String Sys = ex.Message;
+				// libération du buffer
+				Marshal.FreeHGlobal( PAdapters );
 			} // fin catch
 			// Any failure, such as a missing registry key, yields an empty string, the same as
 			// having no addresses.
