@@ -19,7 +19,9 @@ namespace QUABEREL.Tests
       Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "QUABEREL.Tests." + Guid.NewGuid().ToString("N")));
     }
 
-    private const string LoopbackKey = "SYSTEM\\CurrentControlSet\\Services\\Tcpip\\Parameters\\Interfaces\\lo";
+    private const string InterfacesKey = "SYSTEM\\CurrentControlSet\\Services\\Tcpip\\Parameters\\Interfaces\\";
+
+    private const string LoopbackKey = InterfacesKey + "lo";
 
     private static void WriteLoopbackKey(string name, object value, RegistryValueKind kind)
     {
@@ -50,7 +52,7 @@ namespace QUABEREL.Tests
 
       // An empty static list on lo leaves no part of an entry before the next card's.
       string other = NetworkInterface.GetAllNetworkInterfaces().First(card => card.Name != "lo").Name;
-      string otherKey = LoopbackKey.Replace("\\lo", "\\" + other);
+      string otherKey = InterfacesKey + other;
       WriteLoopbackKey("IPAddress", new string[0], RegistryValueKind.MultiString);
       using (RegistryKey key = Registry.LocalMachine.CreateSubKey(otherKey))
         key.SetValue("DhcpIPAddress", "192.0.2.20");
