@@ -70,10 +70,10 @@ namespace QUABEREL.SingleClass
       foreach(string aNetworkCard in listAdapter)
       {
         // The first card whose friendly name starts with the given text wins.
-        if(aNetworkCard.ToString().StartsWith(sSNMPCard))
+        if(aNetworkCard.StartsWith(sSNMPCard))
         {
-          int firstOpenParenthis = aNetworkCard.ToString().IndexOf('(');
-          sIPAddress = aNetworkCard.ToString().Substring(firstOpenParenthis).TrimStart('(').TrimEnd(')');
+          int firstOpenParenthis = aNetworkCard.IndexOf('(');
+          sIPAddress = aNetworkCard.Substring(firstOpenParenthis).TrimStart('(').TrimEnd(')');
           break;
         }//fin if
       }//fin foreach
@@ -96,26 +96,26 @@ namespace QUABEREL.SingleClass
 				// allocation
 				PAdapters = Marshal.AllocHGlobal( 100 );
 				// si le buffer est trop court
-				if ( Functions.GetAdaptersAddresses ( 0, 0, (IntPtr)0, PAdapters, ref buflen ) == 111 )
+				if ( Functions.GetAdaptersAddresses ( 0, 0, IntPtr.Zero, PAdapters, ref buflen ) == 111 )
 				{
 					// libération
 					Marshal.FreeHGlobal( PAdapters );
 					// ré-allocation avec la bonne longueur
 					PAdapters = Marshal.AllocHGlobal ( (int) buflen );
 					// appel
-					Functions.GetAdaptersAddresses( 0, 0, (IntPtr) 0, PAdapters, ref buflen );
+					Functions.GetAdaptersAddresses( 0, 0, IntPtr.Zero, PAdapters, ref buflen );
 				} // fin si
 				// on commence par le premier élément
 				Functions.IP_Adapter_Addresses pAdapterInfo = new Functions.IP_Adapter_Addresses();
 				// The native list is singly linked; a null Next pointer ends the walk.
-				IntPtr ptrtr = PAdapters ;
+				IntPtr ptr = PAdapters ;
         bool itOk;
 
 				// tant qu'il y en a 
-				while ( ptrtr != (IntPtr) 0 )
+				while ( ptr != IntPtr.Zero )
 				{
 					// elt suivant
-					Marshal.PtrToStructure( ptrtr, pAdapterInfo );
+					Marshal.PtrToStructure( ptr, pAdapterInfo );
 					// recup du nom admin
 					string Adapter = Marshal.PtrToStringAnsi( pAdapterInfo.AdapterName );
 					// recup du nom convivial
@@ -158,7 +158,7 @@ namespace QUABEREL.SingleClass
 					} // fin si
 				  // Move to the next adapter before adding the separator, so every adapter in the
 				  // list is visited.
-				  ptrtr = pAdapterInfo.Next;
+				  ptr = pAdapterInfo.Next;
           if(itOk)
             StrIP += "|";
 				} // fin tant que
@@ -171,9 +171,8 @@ namespace QUABEREL.SingleClass
 					return "";
 				return StrIP;
 			} // fin try
-			catch ( System.Exception ex )
+			catch ( System.Exception )
 			{
-				System.String Sys = ex.Message;
 				// libération du buffer
 				Marshal.FreeHGlobal( PAdapters );
 			} // fin catch
